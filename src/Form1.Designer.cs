@@ -506,7 +506,6 @@ namespace MerlinFMCE
             // 
             this.prodTintAllowBindingSource1.DataMember = "ProdTintAllow";
             this.prodTintAllowBindingSource1.DataSource = this.cQDBDataSet;
-            this.prodTintAllowBindingSource1.Sort = "TintCode";
             // 
             // prodTintAllowTinterBindingSource
             // 
@@ -1843,6 +1842,8 @@ namespace MerlinFMCE
             ((System.ComponentModel.ISupportInitialize)(this.prodColrBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgTinter)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.prodTintAllowBindingSource1)).EndInit();
+            // Mono's BindingSource takes a sort only once EndInit has bound it to its table.
+            this.prodTintAllowBindingSource1.Sort = "TintCode";
             ((System.ComponentModel.ISupportInitialize)(this.tinterBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.prodTintAllowTinterBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.prodTintAllowBindingSource)).EndInit();

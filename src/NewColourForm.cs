@@ -7,6 +7,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using MerlinSE;
+using MerlinGlobals;
 using MerlinFMCE.CQDBDataSet1TableAdapters;
 using MerlinFMCE.Properties;
 
@@ -639,7 +640,6 @@ namespace MerlinFMCE
             // 
             this.colrChartBindingSource.DataMember = "ColrChart";
             this.colrChartBindingSource.DataSource = this.cQDBDataSet1;
-            this.colrChartBindingSource.Sort = "Name";
             // 
             // cQDBDataSet1
             // 
@@ -948,6 +948,8 @@ namespace MerlinFMCE
             this.Load += new System.EventHandler(this.NewColourForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.cbChart)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.colrChartBindingSource)).EndInit();
+            // Mono's BindingSource takes a sort only once EndInit has bound it to its table.
+            this.colrChartBindingSource.Sort = "Name";
             ((System.ComponentModel.ISupportInitialize)(this.cQDBDataSet1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.colrMasterBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.prodColrBindingSource)).EndInit();
