@@ -566,12 +566,11 @@ namespace MerlinFMCE
             prodColrTableAdapter.DeleteColr(colrnox);
             this.formulaTableAdapter.Fill(cQDBDataSet.Formula, colrnox);
             DataRow[] mrows2 = cQDBDataSet.Formula.Select();
-            // Sequence numbers passed here run from 1 to the count of formula rows loaded for this
-            // colour.
+            // Sequence numbers passed here run from 0, as butSaveFormula_Click writes them, to one
+            // less than the count of formula rows loaded for this colour.
             for (short xx = 0; xx < mrows2.Length; xx++)
             {
                 short newxx = xx;
-                newxx = ++newxx;
                 formulaTableAdapter.DeleteFormula(colrnox, newxx);
             }
             formulaTableAdapter.Update(cQDBDataSet.Formula);

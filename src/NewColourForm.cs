@@ -948,9 +948,10 @@ namespace MerlinFMCE
             this.Load += new System.EventHandler(this.NewColourForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.cbChart)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.colrChartBindingSource)).EndInit();
-            // Mono's BindingSource takes a sort only once EndInit has bound it to its table.
-            this.colrChartBindingSource.Sort = "Name";
             ((System.ComponentModel.ISupportInitialize)(this.cQDBDataSet1)).EndInit();
+            // Mono's BindingSource takes a sort only once it and its data set have
+            // ended their initialisation and bound it to its table.
+            this.colrChartBindingSource.Sort = "Name";
             ((System.ComponentModel.ISupportInitialize)(this.colrMasterBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.prodColrBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
