@@ -313,6 +313,8 @@ namespace MerlinFMCE
 
                 else
                 {
+                    // The open form has loaded already, so nothing else turns the button back on.
+                    butAddColour.Enabled = true;
                     theForm.Dispose();
                 }
                 butAddColour.Text = btnname;
