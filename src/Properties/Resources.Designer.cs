@@ -7,8 +7,6 @@ namespace MerlinFMCE.Properties
     {
         private static global::System.Resources.ResourceManager resourceMan;
 
-        private static global::System.Globalization.CultureInfo resourceCulture;
-
         internal Resources()
         {
         }
@@ -29,7 +27,7 @@ namespace MerlinFMCE.Properties
         {
             get
             {
-                return ((byte[])(ResourceManager.GetObject("calibri", resourceCulture)));
+                return ((byte[])(ResourceManager.GetObject("calibri")));
             }
         }
 
@@ -37,7 +35,7 @@ namespace MerlinFMCE.Properties
         {
             get
             {
-                return ((byte[])(ResourceManager.GetObject("FRADMCN", resourceCulture)));
+                return ((byte[])(ResourceManager.GetObject("FRADMCN")));
             }
         }
 
@@ -45,7 +43,7 @@ namespace MerlinFMCE.Properties
         {
             get
             {
-                return ((byte[])(ResourceManager.GetObject("FRAMDCN", resourceCulture)));
+                return ((byte[])(ResourceManager.GetObject("FRAMDCN")));
             }
         }
     }

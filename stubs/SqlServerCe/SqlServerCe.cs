@@ -220,11 +220,6 @@ namespace System.Data.SqlServerCe
             return value;
         }
 
-        public new SqlCeParameter this[int index]
-        {
-            get { return items[index]; }
-        }
-
         public override int Add(object value)
         {
             items.Add((SqlCeParameter)value);
