@@ -186,7 +186,7 @@ namespace MerlinFMCE.CQDBDataSetTableAdapters
             return FillBy(dataTable, "SELECT ProdColr.ColrNo, ProdColr.ProdNo, ProdColr.Shade, ColrMaster.Name_Code,"
                 + " ColrMaster.ChartKey AS Name, ProdColr.FormulaVariant, ProdColr.FormulaFlags"
                 + " FROM ProdColr INNER JOIN ColrMaster ON ColrMaster.Shade = ProdColr.Shade"
-                + " WHERE ProdColr.ProdNo = @p0", ProdNo);
+                + " WHERE ProdColr.ProdNo = @p0 AND ColrMaster.ColrKey <> -1", ProdNo);
         }
 
         public int ProdColrUpdate(int ColrNo, DateTime DateModified, string FormulaFlags)

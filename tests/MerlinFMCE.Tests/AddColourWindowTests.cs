@@ -156,16 +156,16 @@ namespace MerlinFMCE.Tests
             using (var app = new TestApp(TestApp.TwoColours))
             {
                 NewColourForm window = Open(app, "DK050");
-                Type(window, "tbShade", "26001");
+                Type(window, "tbShade", "26002");
                 TestApp.Click(window, "butSave");
                 Assert.Equal(3, app.Rows(TestApp.Custom, "SELECT * FROM ColrMaster").Length);
-                Assert.Equal("3|4|26001|M", app.Rows(TestApp.Custom, "SELECT ColrNo, ProdNo, Shade, FormulaFlags FROM ProdColr WHERE ColrNo = 3").Single());
+                Assert.Equal("3|4|26002|M", app.Rows(TestApp.Custom, "SELECT ColrNo, ProdNo, Shade, FormulaFlags FROM ProdColr WHERE ColrNo = 3").Single());
 
                 window = Open(app, "DK050");
-                Type(window, "tbShade", "26001");
-                Type(window, "tbName_Code", "SKY BLUE TOO");
+                Type(window, "tbShade", "26002");
+                Type(window, "tbName_Code", "DEEP RED TOO");
                 TestApp.Click(window, "butSave");
-                Assert.Equal("3|26001|SKY BLUE TOO|CUSTOM COLOUR", app.Rows(TestApp.Custom, "SELECT * FROM ColrMaster WHERE ColrKey = 3").Single());
+                Assert.Equal("3|26002|DEEP RED TOO|HERITAGE", app.Rows(TestApp.Custom, "SELECT * FROM ColrMaster WHERE ColrKey = 3").Single());
             }
         }
 

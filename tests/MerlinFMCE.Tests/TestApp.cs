@@ -23,10 +23,11 @@ namespace MerlinFMCE.Tests
 
         /// <summary>
         /// Two colours of the line IE200 (ProdNo 2): 26001, manual, with two formula rows, and
-        /// 26002, automatic, with one; and the holder of the start number.
+        /// 26002, automatic, with one; and the holder of the start number, whose Shade is 26001 as
+        /// the second Add Colour save leaves it.
         /// </summary>
         public const string TwoColours =
-            "INSERT INTO ColrMaster VALUES (-1, '0', NULL, NULL), (1, '26001', 'SKY BLUE', 'CUSTOM COLOUR'), (2, '26002', 'DEEP RED', 'HERITAGE');"
+            "INSERT INTO ColrMaster VALUES (-1, '26001', NULL, NULL), (1, '26001', 'SKY BLUE', 'CUSTOM COLOUR'), (2, '26002', 'DEEP RED', 'HERITAGE');"
             + "INSERT INTO ProdColr VALUES (1, 2, '26001', '2026-01-05 10:00:00', '2026-01-05 10:00:00', 'M', 'A'),"
             + " (2, 2, '26002', '2026-01-06 10:00:00', '2026-01-06 10:00:00', ':', 'B');"
             + "INSERT INTO Formula VALUES (1, 0, 3, 125000), (1, 1, 2, 2500), (2, 0, 6, 500000);";
