@@ -126,10 +126,13 @@ namespace MerlinFMCE
             dbppg = tinterTableAdapter.Connection.ConnectionString;
             dbcustom = prodColrTableAdapter.Connection.ConnectionString;
             dataSet1.Tables.Clear();
-            // The folder file is read from a fixed path. Only when it yields exactly one table are
-            // the connection strings rebuilt. Otherwise the designer connection strings captured
-            // above are kept.
-            dataSet1.ReadXml(@"C:\Merlin\MerlinDataFolder.xml");
+            // The folder file is read from a fixed path when it exists. Only when it yields exactly
+            // one table are the connection strings rebuilt. Otherwise the designer connection
+            // strings captured above are kept.
+            if (System.IO.File.Exists(@"C:\Merlin\MerlinDataFolder.xml"))
+            {
+                dataSet1.ReadXml(@"C:\Merlin\MerlinDataFolder.xml");
+            }
             if (dataSet1.Tables.Count == 1)
             {
                 string ppgfolder = dataSet1.Tables["MerlinData"].Rows[0]["DRAREBEXFolder"].ToString();
@@ -606,8 +609,8 @@ namespace MerlinFMCE
         }
         private void butClearFormula_Click(object sender, EventArgs e)
         {
-            // Only the grid is cleared here, not fmltab, so a later formulaShow or save still uses
-            // the earlier rows.
+            // fmltab is cleared with the grid, so a later formulaShow or save starts from no rows.
+            this.fmltab.Rows.Clear();
             this.dgFormula.Rows.Clear();
             this.tbWeight.Clear();
         }
@@ -624,10 +627,9 @@ namespace MerlinFMCE
                 DataRow[] RowTint = cQDBDataSet.Tinter.Select("TintNo = '" + strTintNo + "'");
                 string strTintCode = RowTint[0]["TintCode"].ToString();
                 string strTintDesc = RowTint[0]["Name"].ToString();
-                // Here the weight is shown as parsed, without the division by 10000 that
-                // formulaShow applies.
+                // The weight is shown in units, divided by 10000 as formulaShow does.
                 double ewt = System.Convert.ToDouble(strWt);//Weight Is Stored As English Notation
-                var twt = float.Parse(strWt);
+                var twt = float.Parse(strWt) / 10000;
                 dgFormula.Rows.Add(strTintNo, strTintCode, strTintDesc, string.Format("{0:F4}", twt));
             }
         }

@@ -194,6 +194,8 @@ namespace MerlinFMCE.Tests
                     app.Click(clear);
                     Assert.Empty(app.Formula());
                     Assert.Equal("", app.Get<TextBox>("tbWeight").Text);
+                    app.Click("butAddTinter");
+                    Assert.Single(app.Formula());
                 }
             }
         }
