@@ -206,15 +206,15 @@ namespace MerlinFMCE
             {
                 if (cQDBDataSet1.ColrMaster.Count() > 0)
                 {
-                    // Shade is converted to int from the table's largest value, so a shade that is
-                    // not numeric makes this throw.
-                    StartShadeNo = Convert.ToInt32(cQDBDataSet1.ColrMaster.Max((CQDBDataSet1.ColrMasterRow p) => p.Shade));
+                    // The largest shade is taken by number, and a shade that is not numeric
+                    // counts as 0.
+                    StartShadeNo = Convert.ToInt32(cQDBDataSet1.ColrMaster.Max((CQDBDataSet1.ColrMasterRow p) => int.TryParse(p.Shade, out int shade) ? shade : 0));
                     StartShadeNoText = Convert.ToString(StartShadeNo.ToString("D3"));
                     tbStartNo.Text = StartShadeNoText;
                 }
                 else
                 {
-                    StartShadeNo = Convert.ToInt32(cQDBDataSet1.ColrMaster.Max((CQDBDataSet1.ColrMasterRow p) => p.Shade));
+                    StartShadeNo = Convert.ToInt32(cQDBDataSet1.ColrMaster.Max((CQDBDataSet1.ColrMasterRow p) => int.TryParse(p.Shade, out int shade) ? shade : 0));
                     StartShadeNoText = DateTime.Now.Year - 2000 + Convert.ToString(StartShadeNo.ToString("D3"));
                     tbStartNo.Text = StartShadeNoText;
                 }
@@ -243,11 +243,11 @@ namespace MerlinFMCE
             {
                 if (cQDBDataSet1.ColrMaster.Count() > 0)
                 {
-                    if (Convert.ToInt32(cQDBDataSet1.ColrMaster.Max((CQDBDataSet1.ColrMasterRow p) => p.Shade)) != 0)
+                    if (Convert.ToInt32(cQDBDataSet1.ColrMaster.Max((CQDBDataSet1.ColrMasterRow p) => int.TryParse(p.Shade, out int shade) ? shade : 0)) != 0)
                     {
                         // The year is int arithmetic, and adding it to a string concatenates the
                         // two. The result reads 25 + "016", not a sum.
-                        ShadeNo = Convert.ToInt32(cQDBDataSet1.ColrMaster.Max((CQDBDataSet1.ColrMasterRow p) => p.Shade)) + 1;
+                        ShadeNo = Convert.ToInt32(cQDBDataSet1.ColrMaster.Max((CQDBDataSet1.ColrMasterRow p) => int.TryParse(p.Shade, out int shade) ? shade : 0)) + 1;
                         ShadeNoText = Convert.ToString(ShadeNo.ToString("D3"));
                         // Remove(0, 2) drops the old year digits. It throws for text shorter than
                         // two characters, and the empty catch then leaves tbShade unchanged.
@@ -259,7 +259,7 @@ namespace MerlinFMCE
                 // This path is reached when the table is empty or the largest shade is 0. The new
                 // number is formatted as D3 after the year is added, so 1 becomes "25001" and then
                 // "001".
-                ShadeNo = Convert.ToInt32(cQDBDataSet1.ColrMaster.Max((CQDBDataSet1.ColrMasterRow p) => p.Shade)) + 1;
+                ShadeNo = Convert.ToInt32(cQDBDataSet1.ColrMaster.Max((CQDBDataSet1.ColrMasterRow p) => int.TryParse(p.Shade, out int shade) ? shade : 0)) + 1;
                 ShadeNoText = DateTime.Now.Year - 2000 + Convert.ToString(ShadeNo.ToString("D3"));
                 ShadeTruncatedNoYear = ShadeNoText.Remove(0, 2);
                 tbShade.Text = DateTime.Now.Year - 2000 + ShadeTruncatedNoYear;
@@ -431,6 +431,10 @@ namespace MerlinFMCE
             if (disposing && components != null)
             {
                 components.Dispose();
+                // The three connections that NewColourForm_Load opens are closed with the form.
+                prodColrTableAdapter.Connection.Close();
+                colrMasterTableAdapter.Connection.Close();
+                colrChartTableAdapter.Connection.Close();
             }
             base.Dispose(disposing);
         }

@@ -59,7 +59,7 @@ namespace MerlinFMCE.Tests
         [Fact]
         public void TheStartNumberIsTheLargestShade()
         {
-            using (var app = new TestApp(TestApp.TwoColours))
+            using (var app = new TestApp(TestApp.TwoColours + "INSERT INTO ColrMaster VALUES (3, '9999', 'OLD', 'HERITAGE'), (4, 'ABC12', 'NEW', 'HERITAGE');"))
             {
                 Assert.Equal("26002", Text(Open(app, "IE200"), "tbStartNo"));
             }
@@ -73,6 +73,7 @@ namespace MerlinFMCE.Tests
                 Tuple.Create((string)null, Year + "001"),
                 Tuple.Create("INSERT INTO ColrMaster VALUES (-1, '0', NULL, NULL), (1, '" + Year + "001', 'SKY', 'HERITAGE');", Year + "002"),
                 Tuple.Create("INSERT INTO ColrMaster VALUES (-1, '0', NULL, NULL), (1, '19017', 'SKY', 'HERITAGE');", Year + "018"),
+                Tuple.Create("INSERT INTO ColrMaster VALUES (-1, '0', NULL, NULL), (1, '9999', 'OLD', 'HERITAGE'), (2, '" + Year + "005', 'SKY', 'HERITAGE');", Year + "006"),
             };
             foreach (var c in cases)
             {
