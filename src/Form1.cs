@@ -59,11 +59,9 @@ namespace MerlinFMCE
                 //Enable custom fonts by loading font resource
                 unsafe
                 {
-                    // fixed pins the font bytes while both GDI+ and GDI read them. The count
-                    // returned by GDI goes into a copy, dummy2.
+                    // fixed pins the font bytes while both GDI+ and GDI read them.
                     fixed (byte* fontBytes = MerlinFMCE.Properties.Resources.calibri)
                     {
-                        var dummy2 = dummy;
                         Calibripfc.AddMemoryFont((IntPtr)fontBytes,
                             MerlinFMCE.Properties.Resources.calibri.Length);
                         // Registering the font with GDI as well lets controls that draw through
@@ -71,18 +69,17 @@ namespace MerlinFMCE
                         AddFontMemResourceEx((IntPtr)fontBytes,
                             (uint)MerlinFMCE.Properties.Resources.calibri.Length,
                             IntPtr.Zero,
-                            ref dummy2);
+                            ref dummy);
                     }
                 }
                 unsafe
                 {
                     fixed (byte* fontBytes = MerlinFMCE.Properties.Resources.FRADMCN)
                     {
-                        var dummy2 = dummy;
                         AddFontMemResourceEx((IntPtr)fontBytes,
                             (uint)MerlinFMCE.Properties.Resources.FRADMCN.Length,
                             IntPtr.Zero,
-                            ref dummy2);
+                            ref dummy);
                         FranklinGothicDemipfc.AddMemoryFont((IntPtr)fontBytes,
                             MerlinFMCE.Properties.Resources.FRADMCN.Length);
                     }
@@ -91,13 +88,12 @@ namespace MerlinFMCE
                 {
                     fixed (byte* fontBytes = MerlinFMCE.Properties.Resources.FRAMDCN)
                     {
-                        var dummy2 = dummy;
                         FranklinGothicMediumpfc.AddMemoryFont((IntPtr)fontBytes,
                             MerlinFMCE.Properties.Resources.FRAMDCN.Length);
                         AddFontMemResourceEx((IntPtr)fontBytes,
                             (uint)MerlinFMCE.Properties.Resources.FRAMDCN.Length,
                             IntPtr.Zero,
-                            ref dummy2);
+                            ref dummy);
                     }
                 }
             }
@@ -121,8 +117,8 @@ namespace MerlinFMCE
         private void Form1_Load(object sender, EventArgs e)
         {
             Assembly assembly = Assembly.GetExecutingAssembly();
-            string brand = assembly.GetName().Version.ToString();
-            lblversion.Text = brand;
+            string version = assembly.GetName().Version.ToString();
+            lblversion.Text = version;
             dbppg = tinterTableAdapter.Connection.ConnectionString;
             dbcustom = prodColrTableAdapter.Connection.ConnectionString;
             dataSet1.Tables.Clear();
@@ -425,7 +421,7 @@ namespace MerlinFMCE
                     // "125000".
                     x = x * 10000;
                     string z = string.Format("{0:F0}", x);
-                    this.fmltab.Rows[theIndex]["Wt"] = @z;
+                    this.fmltab.Rows[theIndex]["Wt"] = z;
                     // formulaShow clears and rebuilds dgFormula, which drops the selection. The
                     // same row index is selected again afterwards, because grid rows and fmltab
                     // rows stay in the same order.
@@ -575,8 +571,7 @@ namespace MerlinFMCE
             // less than the count of formula rows loaded for this colour.
             for (short xx = 0; xx < mrows2.Length; xx++)
             {
-                short newxx = xx;
-                formulaTableAdapter.DeleteFormula(colrnox, newxx);
+                formulaTableAdapter.DeleteFormula(colrnox, xx);
             }
             formulaTableAdapter.Update(cQDBDataSet.Formula);
             MsgBox.Show("Formula Has Been Successfully Deleted",
@@ -628,8 +623,7 @@ namespace MerlinFMCE
                 string strTintCode = RowTint[0]["TintCode"].ToString();
                 string strTintDesc = RowTint[0]["Name"].ToString();
                 // The weight is shown in units, divided by 10000 as formulaShow does.
-                double ewt = System.Convert.ToDouble(strWt);//Weight Is Stored As English Notation
-                var twt = float.Parse(strWt) / 10000;
+                var twt = float.Parse(strWt) / 10000;  //Weight Is Stored As English Notation
                 dgFormula.Rows.Add(strTintNo, strTintCode, strTintDesc, string.Format("{0:F4}", twt));
             }
         }
