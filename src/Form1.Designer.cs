@@ -100,7 +100,7 @@ namespace MerlinFMCE
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.ExitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.oracle11iApplicationsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.AddColourToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.deleteExistingFormulaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saveFormulaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -1083,7 +1083,7 @@ namespace MerlinFMCE
             this.menuStrip1.Font = new System.Drawing.Font("Segoe UI", 9F);
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileToolStripMenuItem,
-            this.oracle11iApplicationsToolStripMenuItem,
+            this.toolsToolStripMenuItem,
             this.toolStripMenuItem1});
             this.menuStrip1.Location = new System.Drawing.Point(0, -1);
             this.menuStrip1.Name = "menuStrip1";
@@ -1128,18 +1128,18 @@ namespace MerlinFMCE
             this.ExitToolStripMenuItem.Text = "Quit";
             this.ExitToolStripMenuItem.Click += new System.EventHandler(this.ExitToolStripMenuItem_Click);
             // 
-            // oracle11iApplicationsToolStripMenuItem
+            // toolsToolStripMenuItem
             // 
-            this.oracle11iApplicationsToolStripMenuItem.BackColor = System.Drawing.Color.Transparent;
-            this.oracle11iApplicationsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolsToolStripMenuItem.BackColor = System.Drawing.Color.Transparent;
+            this.toolsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.AddColourToolStripMenuItem,
             this.deleteExistingFormulaToolStripMenuItem,
             this.saveFormulaToolStripMenuItem});
-            this.oracle11iApplicationsToolStripMenuItem.Font = new System.Drawing.Font("Calibri", 10F);
-            this.oracle11iApplicationsToolStripMenuItem.ForeColor = System.Drawing.Color.Black;
-            this.oracle11iApplicationsToolStripMenuItem.Name = "oracle11iApplicationsToolStripMenuItem";
-            this.oracle11iApplicationsToolStripMenuItem.Size = new System.Drawing.Size(48, 26);
-            this.oracle11iApplicationsToolStripMenuItem.Text = "Tools";
+            this.toolsToolStripMenuItem.Font = new System.Drawing.Font("Calibri", 10F);
+            this.toolsToolStripMenuItem.ForeColor = System.Drawing.Color.Black;
+            this.toolsToolStripMenuItem.Name = "toolsToolStripMenuItem";
+            this.toolsToolStripMenuItem.Size = new System.Drawing.Size(48, 26);
+            this.toolsToolStripMenuItem.Text = "Tools";
             // 
             // AddColourToolStripMenuItem
             // 
@@ -1953,7 +1953,7 @@ namespace MerlinFMCE
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
         private System.Windows.Forms.ToolStripMenuItem ExitToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem oracle11iApplicationsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem AddColourToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem deleteExistingFormulaToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem saveFormulaToolStripMenuItem;
