@@ -131,19 +131,19 @@ namespace MerlinFMCE
                 {
                     fixed (byte* rescalibri = Resources.calibri)
                     {
-                        uint nFonts = 0u;
+                        uint nFonts = 0;
                         Calibripfc.AddMemoryFont((IntPtr)rescalibri, Resources.calibri.Length);
                         AddFontMemResourceEx((IntPtr)rescalibri, (uint)Resources.calibri.Length, IntPtr.Zero, ref nFonts);
                     }
                     fixed (byte* resFRADMCN = Resources.FRADMCN)
                     {
-                        uint nFonts2 = 0u;
+                        uint nFonts2 = 0;
                         AddFontMemResourceEx((IntPtr)resFRADMCN, (uint)Resources.FRADMCN.Length, IntPtr.Zero, ref nFonts2);
                         FranklinGothicDemipfc.AddMemoryFont((IntPtr)resFRADMCN, Resources.FRADMCN.Length);
                     }
                     fixed (byte* resFRAMDCN = Resources.FRAMDCN)
                     {
-                        uint nFonts3 = 0u;
+                        uint nFonts3 = 0;
                         FranklinGothicMediumpfc.AddMemoryFont((IntPtr)resFRAMDCN, Resources.FRAMDCN.Length);
                         AddFontMemResourceEx((IntPtr)resFRAMDCN, (uint)Resources.FRAMDCN.Length, IntPtr.Zero, ref nFonts3);
                     }
@@ -151,7 +151,7 @@ namespace MerlinFMCE
             }
             catch
             {
-                MsgBox.Show("Font Does Not Correctly Appear", "Error Rendering Fonts", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MsgBox.Show("Font Does Not Correctly Appear", "Error Rendering Fonts", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -171,8 +171,8 @@ namespace MerlinFMCE
             Cursor.Current = Cursors.Default;
             // The form must be shown with a Form1 owner; every Owner cast here and in
             // butSave_Click assumes it.
-            dbppg = ((Form1)base.Owner).dbppg;
-            dbcustom = ((Form1)base.Owner).dbcustom;
+            dbppg = ((Form1)Owner).dbppg;
+            dbcustom = ((Form1)Owner).dbcustom;
             // An ADO.NET connection string cannot be changed while the connection is open, so each
             // adapter is closed, repointed and reopened before filling.
             prodColrTableAdapter.Connection.Close();
@@ -191,9 +191,9 @@ namespace MerlinFMCE
             colrChartTableAdapter.Fill(cQDBDataSet1.ColrChart);
             // short.Parse throws if the owner's product number is not numeric, and the rest of the
             // load does not run.
-            pvprodno = short.Parse(((Form1)base.Owner).pvprodno);
-            pvprod = ((Form1)base.Owner).pvprod;
-            pvprodname = ((Form1)base.Owner).pvprodname;
+            pvprodno = short.Parse(((Form1)Owner).pvprodno);
+            pvprod = ((Form1)Owner).pvprod;
+            pvprodname = ((Form1)Owner).pvprodname;
             lbProduct.Text = "Add new colour formula to product line " + pvprod + " " + pvprodname + "...";
             // This preselects the custom chart by its ChartKey, since ValueMember is ChartKey, and
             // it must come after the chart table is filled.
@@ -208,14 +208,14 @@ namespace MerlinFMCE
                 {
                     // The largest shade is taken by number, and a shade that is not numeric
                     // counts as 0.
-                    StartShadeNo = Convert.ToInt32(cQDBDataSet1.ColrMaster.Max((CQDBDataSet1.ColrMasterRow p) => int.TryParse(p.Shade, out int shade) ? shade : 0));
-                    StartShadeNoText = Convert.ToString(StartShadeNo.ToString("D3"));
+                    StartShadeNo = cQDBDataSet1.ColrMaster.Max(p => int.TryParse(p.Shade, out int shade) ? shade : 0);
+                    StartShadeNoText = StartShadeNo.ToString("D3");
                     tbStartNo.Text = StartShadeNoText;
                 }
                 else
                 {
-                    StartShadeNo = Convert.ToInt32(cQDBDataSet1.ColrMaster.Max((CQDBDataSet1.ColrMasterRow p) => int.TryParse(p.Shade, out int shade) ? shade : 0));
-                    StartShadeNoText = DateTime.Now.Year - 2000 + Convert.ToString(StartShadeNo.ToString("D3"));
+                    StartShadeNo = cQDBDataSet1.ColrMaster.Max(p => int.TryParse(p.Shade, out int shade) ? shade : 0);
+                    StartShadeNoText = DateTime.Now.Year - 2000 + StartShadeNo.ToString("D3");
                     tbStartNo.Text = StartShadeNoText;
                 }
             }
@@ -228,8 +228,8 @@ namespace MerlinFMCE
             }
             Cursor.Current = Cursors.Default;
             // The add-colour button on the main form is turned back on once loading has finished.
-            Form1 t = (Form1)Application.OpenForms["Form1"];
-            t.butAddColour.Enabled = true;
+            Form1 mainForm = (Form1)Application.OpenForms["Form1"];
+            mainForm.butAddColour.Enabled = true;
         }
 
         /// <summary>
@@ -243,12 +243,12 @@ namespace MerlinFMCE
             {
                 if (cQDBDataSet1.ColrMaster.Count() > 0)
                 {
-                    if (Convert.ToInt32(cQDBDataSet1.ColrMaster.Max((CQDBDataSet1.ColrMasterRow p) => int.TryParse(p.Shade, out int shade) ? shade : 0)) != 0)
+                    if (cQDBDataSet1.ColrMaster.Max(p => int.TryParse(p.Shade, out int shade) ? shade : 0) != 0)
                     {
                         // The year is int arithmetic, and adding it to a string concatenates the
                         // two. The result reads 25 + "016", not a sum.
-                        ShadeNo = Convert.ToInt32(cQDBDataSet1.ColrMaster.Max((CQDBDataSet1.ColrMasterRow p) => int.TryParse(p.Shade, out int shade) ? shade : 0)) + 1;
-                        ShadeNoText = Convert.ToString(ShadeNo.ToString("D3"));
+                        ShadeNo = cQDBDataSet1.ColrMaster.Max(p => int.TryParse(p.Shade, out int shade) ? shade : 0) + 1;
+                        ShadeNoText = ShadeNo.ToString("D3");
                         // Remove(0, 2) drops the old year digits. It throws for text shorter than
                         // two characters, and the empty catch then leaves tbShade unchanged.
                         ShadeTruncatedNoYear = ShadeNoText.Remove(0, 2);
@@ -259,8 +259,8 @@ namespace MerlinFMCE
                 // This path is reached when the table is empty or the largest shade is 0. The new
                 // number is formatted as D3 after the year is added, so 1 becomes "25001" and then
                 // "001".
-                ShadeNo = Convert.ToInt32(cQDBDataSet1.ColrMaster.Max((CQDBDataSet1.ColrMasterRow p) => int.TryParse(p.Shade, out int shade) ? shade : 0)) + 1;
-                ShadeNoText = DateTime.Now.Year - 2000 + Convert.ToString(ShadeNo.ToString("D3"));
+                ShadeNo = cQDBDataSet1.ColrMaster.Max(p => int.TryParse(p.Shade, out int shade) ? shade : 0) + 1;
+                ShadeNoText = DateTime.Now.Year - 2000 + ShadeNo.ToString("D3");
                 ShadeTruncatedNoYear = ShadeNoText.Remove(0, 2);
                 tbShade.Text = DateTime.Now.Year - 2000 + ShadeTruncatedNoYear;
             }
@@ -274,12 +274,12 @@ namespace MerlinFMCE
             // Both shade and name need at least three characters before anything is written.
             if (tbShade.Text.Length < 3)
             {
-                MsgBox.Show("Error in Shade Number, Shade Number Entered is Too Small. Enter a Longer Shade Number", "Error Entered Shade Number Too Small", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MsgBox.Show("Error in Shade Number, Shade Number Entered is Too Small. Enter a Longer Shade Number", "Error Entered Shade Number Too Small", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             if (tbName_Code.Text.Length < 3)
             {
-                MsgBox.Show("Error in Shade Name, Shade Namer Entered is Too Small. Enter a Longer Shade Name", "Error Entered Shade Name Too Small", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MsgBox.Show("Error in Shade Name, Shade Namer Entered is Too Small. Enter a Longer Shade Name", "Error Entered Shade Name Too Small", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             // A shade counts as existing only when Shade, Name_Code and ChartKey all match. A
@@ -295,7 +295,7 @@ namespace MerlinFMCE
                 {
                     maxcolrno = rowcolrnoval;
                 }
-                if (!(foundsameshade || !(row["Shade"].ToString() == tbShade.Text) || !(row["Name_Code"].ToString() == tbName_Code.Text) || !(row["ChartKey"].ToString() == cbChart.SelectedValue.ToString())))
+                if (!foundsameshade && row["Shade"].ToString() == tbShade.Text && row["Name_Code"].ToString() == tbName_Code.Text && row["ChartKey"].ToString() == cbChart.SelectedValue.ToString())
                 {
                     foundsameshade = true;
                 }
@@ -331,9 +331,9 @@ namespace MerlinFMCE
             // The created and modified dates are both set to now.
             cQDBDataSet1.ProdColr.AddProdColrRow(newkey, pvprodno, tbShade.Text, DateTime.Now, DateTime.Now, method, tbVariant.Text);
             tableAdapterManager.ProdColrTableAdapter1.Update(cQDBDataSet1.ProdColr);
-            ((Form1)base.Owner).pvnewcolrno = newkey;
-            ((Form1)base.Owner).dgProdColr.Select();
-            ((Form1)base.Owner).dgProduct.Select();
+            ((Form1)Owner).pvnewcolrno = newkey;
+            ((Form1)Owner).dgProdColr.Select();
+            ((Form1)Owner).dgProduct.Select();
             // pvnewcolrno is handed to the owner and its grids are reselected before closing, so
             // the main form can pick up the new colour.
             Close();
