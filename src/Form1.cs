@@ -629,7 +629,7 @@ namespace MerlinFMCE
         }
         private void butAddColour_MouseHover(object sender, EventArgs e)
         {
-            butAddColour.FlatAppearance.BorderColor = Color.FromArgb(176, 224, 230);
+            butAddColour.FlatAppearance.BorderColor = Color.PowderBlue;
         }
         private void butAddColour_MouseLeave(object sender, EventArgs e)
         {
@@ -637,7 +637,7 @@ namespace MerlinFMCE
         }
         private void butDeleteFormula_MouseHover(object sender, EventArgs e)
         {
-            butDeleteFormula.FlatAppearance.BorderColor = Color.FromArgb(176, 224, 230);
+            butDeleteFormula.FlatAppearance.BorderColor = Color.PowderBlue;
         }
         private void butDeleteFormula_MouseLeave(object sender, EventArgs e)
         {
@@ -645,7 +645,7 @@ namespace MerlinFMCE
         }
         private void butSaveFormula_MouseHover(object sender, EventArgs e)
         {
-            butSaveFormula.FlatAppearance.BorderColor = Color.FromArgb(176, 224, 230);
+            butSaveFormula.FlatAppearance.BorderColor = Color.PowderBlue;
         }
         private void butSaveFormula_MouseLeave(object sender, EventArgs e)
         {
@@ -653,7 +653,7 @@ namespace MerlinFMCE
         }
         private void butClose_MouseHover(object sender, EventArgs e)
         {
-            butClose.FlatAppearance.BorderColor = Color.FromArgb(176, 224, 230);
+            butClose.FlatAppearance.BorderColor = Color.PowderBlue;
         }
         private void butClose_MouseLeave(object sender, EventArgs e)
         {
@@ -661,7 +661,7 @@ namespace MerlinFMCE
         }
         private void butAddTinter_MouseHover(object sender, EventArgs e)
         {
-            butAddTinter.FlatAppearance.BorderColor = Color.FromArgb(176, 224, 230);
+            butAddTinter.FlatAppearance.BorderColor = Color.PowderBlue;
         }
         private void butAddTinter_MouseLeave(object sender, EventArgs e)
         {
@@ -669,7 +669,7 @@ namespace MerlinFMCE
         }
         private void butDeleteRow_MouseHover(object sender, EventArgs e)
         {
-            butDeleteRow.FlatAppearance.BorderColor = Color.FromArgb(176, 224, 230);
+            butDeleteRow.FlatAppearance.BorderColor = Color.PowderBlue;
         }
         private void butDeleteRow_MouseLeave(object sender, EventArgs e)
         {
@@ -677,7 +677,7 @@ namespace MerlinFMCE
         }
         private void butScale_MouseHover(object sender, EventArgs e)
         {
-            butScale.FlatAppearance.BorderColor = Color.FromArgb(176, 224, 230);
+            butScale.FlatAppearance.BorderColor = Color.PowderBlue;
         }
         private void butScale_MouseLeave(object sender, EventArgs e)
         {
@@ -685,7 +685,7 @@ namespace MerlinFMCE
         }
         private void butClearFormula_MouseHover(object sender, EventArgs e)
         {
-            butClearFormula.FlatAppearance.BorderColor = Color.FromArgb(176, 224, 230);
+            butClearFormula.FlatAppearance.BorderColor = Color.PowderBlue;
         }
         private void butClearFormula_MouseLeave(object sender, EventArgs e)
         {

@@ -384,7 +384,7 @@ namespace MerlinFMCE
 
         private void butNextNumber_MouseHover(object sender, EventArgs e)
         {
-            butNextNumber.FlatAppearance.BorderColor = Color.FromArgb(176, 224, 230);
+            butNextNumber.FlatAppearance.BorderColor = Color.PowderBlue;
         }
 
         private void butNextNumber_MouseLeave(object sender, EventArgs e)
@@ -399,12 +399,12 @@ namespace MerlinFMCE
 
         private void butSave_MouseHover(object sender, EventArgs e)
         {
-            butSave.FlatAppearance.BorderColor = Color.FromArgb(176, 224, 230);
+            butSave.FlatAppearance.BorderColor = Color.PowderBlue;
         }
 
         private void butClose_MouseHover(object sender, EventArgs e)
         {
-            butClose.FlatAppearance.BorderColor = Color.FromArgb(176, 224, 230);
+            butClose.FlatAppearance.BorderColor = Color.PowderBlue;
         }
 
         private void butClose_MouseLeave(object sender, EventArgs e)
